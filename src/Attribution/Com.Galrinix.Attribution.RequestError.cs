@@ -48,7 +48,7 @@ namespace Com.Galrinix.Attribution {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galrinix.attribution']/class[@name='RequestError']/constructor[@name='RequestError' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public RequestError () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RequestError () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 
