@@ -11,7 +11,7 @@ namespace StandIn.Jvm;
 [AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, Inherited = false)]
 public sealed class JavaTypeAttribute (string name) : Attribute { public string Name => name; }
 
-[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Property)]
+[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = true)]
 public sealed class JavaMemberAttribute (string key) : Attribute { public string Key => key; }
 
 /// <summary>A Java exception thrown by Java-side code; it reaches the managed caller as is.</summary>
@@ -41,7 +41,7 @@ public sealed class JavaClass {
 			var m = new Dictionary<string, MemberInfo> ();
 			for (var t = Impl; t != null; t = t.BaseType)
 				foreach (var mi in t.GetMembers (BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
-					if (mi.GetCustomAttribute<JavaMemberAttribute> () is { } a)
+					foreach (var a in mi.GetCustomAttributes<JavaMemberAttribute> ())
 						m.TryAdd (a.Key, mi);
 			return members = m;
 		}
