@@ -169,7 +169,7 @@ static class JavaRuntime {
 				return peer;
 		}
 		var wrapper = WrapperType (Jvm.ClassOf (o), type);
-		return Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [handle, JniHandleOwnership.DoNotTransfer], null);
+		return Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, [handle, JniHandleOwnership.DoNotTransfer], null);
 	}
 
 	/// <summary>The managed type registered for the object's class (or a superclass), else the
