@@ -326,7 +326,8 @@ public static class Jvm {
 	public static object New (JavaClass cls, string sig, object?[] args)
 	{
 		var impl = cls.Impl ?? throw new JavaException ("java/lang/InstantiationException", cls.DottedName);
-		if (cls.IsInterface || impl.IsAbstract || !cls.Members.TryGetValue ("<init>." + sig, out var m))
+		// Constructors are not inherited: the one found must be declared by the class itself.
+		if (cls.IsInterface || impl.IsAbstract || !cls.Members.TryGetValue ("<init>." + sig, out var m) || m.DeclaringType != impl)
 			throw new JavaException ("java/lang/NoSuchMethodError", $"{cls.DottedName}.<init>{sig}");
 		var o = (JavaObject) Reflect (() => ((ConstructorInfo) m).Invoke (args))!;
 		o.Class = cls;
