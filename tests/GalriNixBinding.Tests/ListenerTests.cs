@@ -43,6 +43,28 @@ class AppCallback : GalriNix2dXConversionCallback {
 	public override void OnResponseErrorNative (string? p0) => Events.Add ("link error " + p0);
 }
 
+/// <summary>A Java class implementing the SDK's listeners, with no managed peer.</summary>
+[JavaType ("test/JavaListeners")]
+public class JavaListeners : StandIn.Jvm.JavaObject, GalriNixSdk.GalriNixConversionListener, GalriNixSdk.GalriNixInAppPurchaseValidationCallback, GalriNixSdk.GalriNixInAppPurchaseValidatorListener {
+	public List<string> Events { get; } = new ();
+	[JavaMember ("onConversionDataSuccess.(Ljava/util/Map;)V")]
+	public void onConversionDataSuccess (object? data) => Events.Add ("data " + Jvm.ToJavaString (data));
+	[JavaMember ("onConversionDataFail.(Ljava/lang/String;)V")]
+	public void onConversionDataFail (string? message) => Events.Add ("data failed " + message);
+	[JavaMember ("onAppOpenAttribution.(Ljava/util/Map;)V")]
+	public void onAppOpenAttribution (object? data) => Events.Add ("open " + Jvm.ToJavaString (data));
+	[JavaMember ("onAttributionFailure.(Ljava/lang/String;)V")]
+	public void onAttributionFailure (string? message) => Events.Add ("open failed " + message);
+	[JavaMember ("onInAppPurchaseValidationFinished.(Ljava/util/Map;)V")]
+	public void onInAppPurchaseValidationFinished (object? result) => Events.Add ("finished " + Jvm.ToJavaString (result));
+	[JavaMember ("onInAppPurchaseValidationError.(Ljava/util/Map;)V")]
+	public void onInAppPurchaseValidationError (object? error) => Events.Add ("error " + Jvm.ToJavaString (error));
+	[JavaMember ("onValidateInApp.()V")]
+	public void onValidateInApp () => Events.Add ("valid");
+	[JavaMember ("onValidateInAppFailure.(Ljava/lang/String;)V")]
+	public void onValidateInAppFailure (string? message) => Events.Add ("invalid " + message);
+}
+
 public class ListenerTests {
 	static JValue Text (string s) => new (JNIEnv.NewString (s));
 	static JValue Map<V> (Dictionary<string, V> d) => new (JavaDictionary<string, V>.ToLocalJniHandle (d));
@@ -95,6 +117,25 @@ public class ListenerTests {
 		CallJava (app.Handle, "onValidateInApp", "()V");
 		CallJava (app.Handle, "onValidateInAppFailure", "(Ljava/lang/String;)V", Text ("signature mismatch"));
 		Assert.Equal (["finished result=true", "error error=false", "valid", "invalid signature mismatch"], app.Events);
+	}
+
+	[Fact]
+	public void JavaListenersWithoutAPeerAreCalledThroughTheInvokers ()
+	{
+		var java = new JavaListeners ();
+		var conversion = JObject.GetObject<IGalriNixConversionListener> (Jvm.Handle (java), JniHandleOwnership.DoNotTransfer)!;
+		conversion.OnConversionDataSuccess (new Dictionary<string, JObject> { ["af_status"] = new Java.Lang.Boolean (true) });
+		conversion.OnConversionDataFail ("timeout");
+		conversion.OnAppOpenAttribution (new Dictionary<string, string> { ["link"] = "l" });
+		conversion.OnAttributionFailure ("bad link");
+		var callback = JObject.GetObject<IGalriNixInAppPurchaseValidationCallback> (Jvm.Handle (java), JniHandleOwnership.DoNotTransfer)!;
+		callback.OnInAppPurchaseValidationFinished (new Dictionary<string, JObject> { ["result"] = new Java.Lang.Boolean (true) });
+		callback.OnInAppPurchaseValidationError (new Dictionary<string, JObject> { ["error"] = new Java.Lang.Boolean (false) });
+		var validator = JObject.GetObject<IGalriNixInAppPurchaseValidatorListener> (Jvm.Handle (java), JniHandleOwnership.DoNotTransfer)!;
+		validator.OnValidateInApp ();
+		validator.OnValidateInAppFailure ("signature mismatch");
+		Assert.Equal (["data {af_status=true}", "data failed timeout", "open {link=l}", "open failed bad link",
+			"finished {result=true}", "error {error=false}", "valid", "invalid signature mismatch"], java.Events);
 	}
 
 	[Fact]
