@@ -101,7 +101,7 @@ public sealed class JavaMap : JavaObject {
 	public override string toString () => "{" + string.Join (", ", Entries.Select (e => Jvm.ToJavaString (e.Key) + "=" + Jvm.ToJavaString (e.Value))) + "}";
 	public override bool equals (object? other) => other is JavaMap m && m.Entries.Count == Entries.Count
 		&& Entries.All (e => m.Entries.TryGetValue (e.Key, out var v) && Jvm.JavaEquals (e.Value, v));
-	public override int hashCode () => Entries.Sum (e => Jvm.JavaHash (e.Key) ^ Jvm.JavaHash (e.Value));
+	public override int hashCode () => Entries.Aggregate (0, (h, e) => unchecked (h + (Jvm.JavaHash (e.Key) ^ Jvm.JavaHash (e.Value))));
 }
 
 /// <summary>java/util/ArrayList.</summary>
@@ -224,7 +224,9 @@ public static class Jvm {
 			var map = new Dictionary<string, Type> ();
 			var loaded = AppDomain.CurrentDomain.GetAssemblies ().ToList ();
 			foreach (var file in Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
-				var an = AssemblyName.GetAssemblyName (file);
+				AssemblyName an;
+				// A native library in the folder is no assembly: it is skipped.
+				try { an = AssemblyName.GetAssemblyName (file); } catch (BadImageFormatException) { continue; }
 				if (loaded.Any (a => AssemblyName.ReferenceMatchesDefinition (a.GetName (), an)))
 					continue;
 				try { loaded.Add (Assembly.Load (an)); } catch (Exception) {}

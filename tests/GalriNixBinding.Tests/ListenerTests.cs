@@ -34,7 +34,8 @@ class AppValidation : JObject, IGalriNixInAppPurchaseValidationCallback, IGalriN
 
 class AppCallback : GalriNix2dXConversionCallback {
 	public List<string> Events { get; } = new ();
-	public override void OnInstallConversionDataLoadedNative (JObject? p0) => Events.Add ("loaded " + p0);
+	public JObject? Loaded { get; private set; }
+	public override void OnInstallConversionDataLoadedNative (JObject? p0) { Loaded = p0; Events.Add ("loaded " + p0); }
 	public override void OnInstallConversionFailureNative (JObject? p0) => Events.Add ("failure " + p0);
 	public override void OnAppOpenAttributionNative (JObject? p0) => Events.Add ("open " + p0);
 	public override void OnAttributionFailureNative (JObject? p0) => Events.Add ("open failure " + p0);
@@ -163,6 +164,16 @@ public class ListenerTests {
 		DeepLinkHost.Open ("https://go.example.test/id?deep_link_value=x", cb.Handle);
 		CallJava (cb.Handle, "onConversionDataFail", "(Ljava/lang/String;)V", Text ("from java"));
 		Assert.Equal (["loaded {af_status=false}", "failure no data", "open {link=l}", "open failure bad", "link https://go.example.test/id", "link error no base URL", "deep link FOUND", "failure from java"], cb.Events);
+	}
+
+	[Fact]
+	public void ConversionDataHandedOnAsOneObjectHashesAsAJavaMap ()
+	{
+		// HashMap.hashCode sums the entries' hashes with int wrap-around.
+		var cb = new AppCallback ();
+		JObject Str (string s) => JObject.GetObject<JObject> (JNIEnv.NewString (s), JniHandleOwnership.DoNotTransfer)!;
+		cb.OnConversionDataSuccess (new Dictionary<string, JObject> { ["af_status"] = Str ("Organic"), ["af_channel"] = Str ("social") });
+		Assert.Equal (2009692427, cb.Loaded!.GetHashCode ());
 	}
 
 	[Fact]
