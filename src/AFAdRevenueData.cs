@@ -61,7 +61,7 @@ namespace Com.Galrinix {
 				__args [0] = new JniArgumentValue (native_monetizationNetwork);
 				// A null mediation network reaches Java as a null reference rather than failing
 				// here.
-				__args [1] = new JniArgumentValue ((mediationNetwork == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mediationNetwork).Handle);
+				__args [1] = new JniArgumentValue ((mediationNetwork == null) ? IntPtr.Zero : mediationNetwork.Handle);
 				__args [2] = new JniArgumentValue (native_currencyIso4217Code);
 				__args [3] = new JniArgumentValue (revenue);
 				// Start and Finish must run in this order: the handle has to be set before
@@ -137,7 +137,7 @@ namespace Com.Galrinix {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_monetizationNetwork);
-				__args [1] = new JniArgumentValue ((mediationNetwork == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mediationNetwork).Handle);
+				__args [1] = new JniArgumentValue ((mediationNetwork == null) ? IntPtr.Zero : mediationNetwork.Handle);
 				__args [2] = new JniArgumentValue (native_currencyIso4217Code);
 				__args [3] = new JniArgumentValue (revenue);
 				// The returned local reference is transferred to the wrapper, which takes over

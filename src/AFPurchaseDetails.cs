@@ -59,7 +59,7 @@ namespace Com.Galrinix {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null purchase type is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue ((purchaseType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) purchaseType).Handle);
+				__args [0] = new JniArgumentValue ((purchaseType == null) ? IntPtr.Zero : purchaseType.Handle);
 				__args [1] = new JniArgumentValue (native_purchaseToken);
 				__args [2] = new JniArgumentValue (native_productId);
 				// The handle must be set before FinishCreateInstance binds this managed peer to
@@ -145,7 +145,7 @@ namespace Com.Galrinix {
 			IntPtr native_productId = JNIEnv.NewString (productId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((purchaseType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) purchaseType).Handle);
+				__args [0] = new JniArgumentValue ((purchaseType == null) ? IntPtr.Zero : purchaseType.Handle);
 				__args [1] = new JniArgumentValue (native_purchaseToken);
 				__args [2] = new JniArgumentValue (native_productId);
 				global::Com.Galrinix.AFPurchaseDetails __ret = global::Java.Lang.Object.GetObject<global::Com.Galrinix.AFPurchaseDetails> (JniPeerMembers.InstanceMethods.InvokeNonvirtualObjectMethod ("copy.(Lcom/galrinix/AFPurchaseType;Ljava/lang/String;Ljava/lang/String;)Lcom/galrinix/AFPurchaseDetails;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;

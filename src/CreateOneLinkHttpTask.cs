@@ -91,7 +91,7 @@ namespace Com.Galrinix {
 
 			public IResponseListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -121,7 +121,7 @@ namespace Com.Galrinix {
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onResponse_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onResponse_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
@@ -150,7 +150,7 @@ namespace Com.Galrinix {
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onResponseError_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onResponseError_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}

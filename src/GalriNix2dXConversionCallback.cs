@@ -156,7 +156,7 @@ namespace Com.Galrinix {
 				// Passing IntPtr.Zero sends a Java null. No local reference is created here, so
 				// there is nothing to delete in the finally block. Only the managed wrapper needs
 				// to be kept alive.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onAppOpenAttributionNative.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				// KeepAlive prevents the wrapper from being finalized, which would release its
@@ -222,7 +222,7 @@ namespace Com.Galrinix {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onAttributionFailureNative.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -320,9 +320,8 @@ namespace Com.Galrinix {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// The explicit cast to Java.Lang.Object picks the base Handle property. The handle
-				// is borrowed rather than duplicated, so no DeleteLocalRef is needed.
-				__args [0] = new JniArgumentValue ((deepLinkResult == null) ? IntPtr.Zero : ((global::Java.Lang.Object) deepLinkResult).Handle);
+				// The handle is borrowed rather than duplicated, so no DeleteLocalRef is needed.
+				__args [0] = new JniArgumentValue ((deepLinkResult == null) ? IntPtr.Zero : deepLinkResult.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onDeepLinking.(Lcom/galrinix/deeplink/DeepLinkResult;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (deepLinkResult);
@@ -351,7 +350,7 @@ namespace Com.Galrinix {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onDeepLinkingNative.(Lcom/galrinix/deeplink/DeepLinkResult;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -380,7 +379,7 @@ namespace Com.Galrinix {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onInstallConversionDataLoadedNative.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -409,7 +408,7 @@ namespace Com.Galrinix {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onInstallConversionFailureNative.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);

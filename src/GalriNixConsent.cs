@@ -71,7 +71,7 @@ public sealed class GalriNixConsent : global::Java.Lang.Object
             // A null argument is passed as a null Java reference, not as false, so the Java side
             // gets an unset value. The other constructors treat each nullable Boolean the same
             // way.
-            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : ((global::Java.Lang.Object) isUserSubjectToGDPR).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : isUserSubjectToGDPR.Handle);
             var __rm = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Boolean;)V", GetType (), __args);
             SetHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Boolean;)V", this, __args);
@@ -90,8 +90,8 @@ public sealed class GalriNixConsent : global::Java.Lang.Object
 
         try {
             var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : ((global::Java.Lang.Object) isUserSubjectToGDPR).Handle);
-            __args [1] = new global::Java.Interop.JniArgumentValue ((hasConsentForDataUsage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hasConsentForDataUsage).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : isUserSubjectToGDPR.Handle);
+            __args [1] = new global::Java.Interop.JniArgumentValue ((hasConsentForDataUsage == null) ? IntPtr.Zero : hasConsentForDataUsage.Handle);
             var __rm = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Boolean;Ljava/lang/Boolean;)V", GetType (), __args);
             SetHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Boolean;Ljava/lang/Boolean;)V", this, __args);
@@ -114,9 +114,9 @@ public sealed class GalriNixConsent : global::Java.Lang.Object
 
         try {
             var __args = stackalloc global::Java.Interop.JniArgumentValue [3];
-            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : ((global::Java.Lang.Object) isUserSubjectToGDPR).Handle);
-            __args [1] = new global::Java.Interop.JniArgumentValue ((hasConsentForDataUsage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hasConsentForDataUsage).Handle);
-            __args [2] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdsPersonalization == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hasConsentForAdsPersonalization).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : isUserSubjectToGDPR.Handle);
+            __args [1] = new global::Java.Interop.JniArgumentValue ((hasConsentForDataUsage == null) ? IntPtr.Zero : hasConsentForDataUsage.Handle);
+            __args [2] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdsPersonalization == null) ? IntPtr.Zero : hasConsentForAdsPersonalization.Handle);
             var __rm = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;)V", GetType (), __args);
             SetHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;)V", this, __args);
@@ -139,10 +139,10 @@ public sealed class GalriNixConsent : global::Java.Lang.Object
 
         try {
             var __args = stackalloc global::Java.Interop.JniArgumentValue [4];
-            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : ((global::Java.Lang.Object) isUserSubjectToGDPR).Handle);
-            __args [1] = new global::Java.Interop.JniArgumentValue ((hasConsentForDataUsage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hasConsentForDataUsage).Handle);
-            __args [2] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdsPersonalization == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hasConsentForAdsPersonalization).Handle);
-            __args [3] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdStorage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hasConsentForAdStorage).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : isUserSubjectToGDPR.Handle);
+            __args [1] = new global::Java.Interop.JniArgumentValue ((hasConsentForDataUsage == null) ? IntPtr.Zero : hasConsentForDataUsage.Handle);
+            __args [2] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdsPersonalization == null) ? IntPtr.Zero : hasConsentForAdsPersonalization.Handle);
+            __args [3] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdStorage == null) ? IntPtr.Zero : hasConsentForAdStorage.Handle);
             var __rm = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;)V", GetType (), __args);
             SetHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;)V", this, __args);
@@ -236,10 +236,10 @@ public sealed class GalriNixConsent : global::Java.Lang.Object
         // A null argument sets that field to a null reference.
         try {
             var __args = stackalloc global::Java.Interop.JniArgumentValue [4];
-            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : ((global::Java.Lang.Object) isUserSubjectToGDPR).Handle);
-            __args [1] = new global::Java.Interop.JniArgumentValue ((hasConsentForDataUsage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hasConsentForDataUsage).Handle);
-            __args [2] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdsPersonalization == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hasConsentForAdsPersonalization).Handle);
-            __args [3] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdStorage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) hasConsentForAdStorage).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((isUserSubjectToGDPR == null) ? IntPtr.Zero : isUserSubjectToGDPR.Handle);
+            __args [1] = new global::Java.Interop.JniArgumentValue ((hasConsentForDataUsage == null) ? IntPtr.Zero : hasConsentForDataUsage.Handle);
+            __args [2] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdsPersonalization == null) ? IntPtr.Zero : hasConsentForAdsPersonalization.Handle);
+            __args [3] = new global::Java.Interop.JniArgumentValue ((hasConsentForAdStorage == null) ? IntPtr.Zero : hasConsentForAdStorage.Handle);
             // The result comes back as a local reference, and GetObject takes ownership of it.
             var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("copy.(Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;)Lcom/galrinix/GalriNixConsent;", this, __args);
             return global::Java.Lang.Object.GetObject<global::Com.Galrinix.GalriNixConsent> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
@@ -263,7 +263,7 @@ public sealed class GalriNixConsent : global::Java.Lang.Object
             var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
             // A null other is passed as a null Java reference. Java equals should then return
             // false rather than throw.
-            __args [0] = new global::Java.Interop.JniArgumentValue ((other == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((other == null) ? global::System.IntPtr.Zero : other.Handle);
             return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
         } finally {
             global::System.GC.KeepAlive (other);

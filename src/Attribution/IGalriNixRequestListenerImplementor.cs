@@ -35,9 +35,9 @@ namespace Com.Galrinix.Attribution {
 		{
 			// A nonzero handle means the peer was already made from the Java side, so a second
 			// Java instance must not be created.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
-			var h = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var h = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (h.Handle, JniHandleOwnership.TransferLocalRef);
 			JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			// Set only on the managed-construction path; when the Java side created the peer, the

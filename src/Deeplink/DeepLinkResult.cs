@@ -68,9 +68,9 @@ public class DeepLinkResult : global::Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// Null arguments are passed as null Java references, which the Java constructor
 			// receives as is.
-			__args [0] = new JniArgumentValue (((deepLink) == null) ? IntPtr.Zero : ((global::Java.Lang.Object) (deepLink)).Handle);
-			__args [1] = new JniArgumentValue (((error) == null) ? IntPtr.Zero : ((global::Java.Lang.Object) (error)).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/galrinix/deeplink/DeepLink;Lcom/galrinix/deeplink/DeepLinkResult$Error;)V", ((object) this).GetType (), __args);
+			__args [0] = new JniArgumentValue ((deepLink == null) ? IntPtr.Zero : deepLink.Handle);
+			__args [1] = new JniArgumentValue ((error == null) ? IntPtr.Zero : error.Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/galrinix/deeplink/DeepLink;Lcom/galrinix/deeplink/DeepLinkResult$Error;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lcom/galrinix/deeplink/DeepLink;Lcom/galrinix/deeplink/DeepLinkResult$Error;)V", this, __args);
 		} finally {

@@ -29,9 +29,9 @@ namespace Com.Galrinix.Deeplink {
 		{
 			// A nonzero handle means the Java side already built this peer, so creating another
 			// instance would orphan one of them.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
-			var h = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var h = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (h.Handle, JniHandleOwnership.TransferLocalRef);
 			JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			this.sender = sender;

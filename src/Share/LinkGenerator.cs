@@ -511,7 +511,7 @@ namespace Com.Galrinix.Share {
 				// passed with no new reference. The cast to Java.Lang.Object throws
 				// InvalidCastException for a listener implementation that does not derive from
 				// Java.Lang.Object.
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				// Uses the void invoker because the signature ends in V.
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -566,7 +566,7 @@ namespace Com.Galrinix.Share {
 				var __args = stackalloc JniArgumentValue [2];
 				// Same null and cast rules as the older overload: null becomes a Java null, and a
 				// listener that is not a Java.Lang.Object makes the cast throw.
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -1156,7 +1156,7 @@ namespace Com.Galrinix.Share {
 			/// </summary>
 			public IResponseListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -1208,7 +1208,7 @@ namespace Com.Galrinix.Share {
 				// "(Ljava/lang/String;)V".
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onResponse_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onResponse_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
@@ -1253,7 +1253,7 @@ namespace Com.Galrinix.Share {
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onResponseError_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onResponseError_Ljava_lang_String_, __args);
 				// Frees the error-string local after the Java call.
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
