@@ -142,8 +142,7 @@ namespace Com.Galrinix {
 				__args [3] = new JniArgumentValue (revenue);
 				// The returned local reference is transferred to the wrapper, which takes over
 				// releasing it.
-				global::Com.Galrinix.AFAdRevenueData __ret = global::Java.Lang.Object.GetObject<global::Com.Galrinix.AFAdRevenueData> (JniPeerMembers.InstanceMethods.InvokeNonvirtualObjectMethod ("copy.(Ljava/lang/String;Lcom/galrinix/MediationNetwork;Ljava/lang/String;D)Lcom/galrinix/AFAdRevenueData;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Galrinix.AFAdRevenueData> (JniPeerMembers.InstanceMethods.InvokeNonvirtualObjectMethod ("copy.(Ljava/lang/String;Lcom/galrinix/MediationNetwork;Ljava/lang/String;D)Lcom/galrinix/AFAdRevenueData;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_monetizationNetwork);
 				JNIEnv.DeleteLocalRef (native_currencyIso4217Code);

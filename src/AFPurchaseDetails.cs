@@ -148,8 +148,7 @@ namespace Com.Galrinix {
 				__args [0] = new JniArgumentValue ((purchaseType == null) ? IntPtr.Zero : purchaseType.Handle);
 				__args [1] = new JniArgumentValue (native_purchaseToken);
 				__args [2] = new JniArgumentValue (native_productId);
-				global::Com.Galrinix.AFPurchaseDetails __ret = global::Java.Lang.Object.GetObject<global::Com.Galrinix.AFPurchaseDetails> (JniPeerMembers.InstanceMethods.InvokeNonvirtualObjectMethod ("copy.(Lcom/galrinix/AFPurchaseType;Ljava/lang/String;Ljava/lang/String;)Lcom/galrinix/AFPurchaseDetails;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Galrinix.AFPurchaseDetails> (JniPeerMembers.InstanceMethods.InvokeNonvirtualObjectMethod ("copy.(Lcom/galrinix/AFPurchaseType;Ljava/lang/String;Ljava/lang/String;)Lcom/galrinix/AFPurchaseDetails;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_purchaseToken);
 				JNIEnv.DeleteLocalRef (native_productId);

@@ -49,8 +49,7 @@ namespace Com.Galrinix {
 				__args [0] = new JniArgumentValue (native_value);
 				// Java valueOf matches constant names such as ONE_TIME_PURCHASE, not the string
 				// returned by Value.
-				global::Com.Galrinix.AFPurchaseType __ret = global::Java.Lang.Object.GetObject<global::Com.Galrinix.AFPurchaseType> (_members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/galrinix/AFPurchaseType;", __args).Handle, JniHandleOwnership.TransferLocalRef)!;
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Galrinix.AFPurchaseType> (_members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/galrinix/AFPurchaseType;", __args).Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
